@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Linq;
 using SerialClient;
 using Xunit;
@@ -106,6 +108,50 @@ namespace Tests
 
                 Assert.Equal(new[] { "COM3" }, devices.Select(device => (string)device["serialPortName"]));
             }
+        }
+
+        [DllImport("libc")]
+        private static extern int dup(int fileDescriptor);
+
+        [DllImport("libc")]
+        private static extern int dup2(int fileDescriptor, int newFileDescriptor);
+
+        [DllImport("libc")]
+        private static extern int open(string path, int flags, int mode);
+
+        [DllImport("libc")]
+        private static extern int close(int fileDescriptor);
+
+        [Fact]
+        public void UploadFirmwareResetsThePortThenRunsBossacWithTheFile()
+        {
+            var firmwareFilePath = Path.GetTempFileName();
+            var bossacOutputPath = Path.GetTempFileName();
+            File.WriteAllBytes(firmwareFilePath, new byte[4321]);
+            using (new ReceiverStandIns("COM3"))
+            using (var client = NewClient())
+            {
+                // bossac writes to the standard output it inherits: point it at a file meanwhile
+                var standardOutput = dup(1);
+                var bossacOutput = open(bossacOutputPath, 0x241, 420);
+                dup2(bossacOutput, 1);
+                try
+                {
+                    client.UploadFirmware(firmwareFilePath, "COM3");
+                }
+                finally
+                {
+                    dup2(standardOutput, 1);
+                    close(bossacOutput);
+                    close(standardOutput);
+                }
+
+                Assert.Throws<FileNotFoundException>(() => client.UploadFirmware(firmwareFilePath + ".missing", "COM9"));
+            }
+
+            var report = File.ReadAllText(bossacOutputPath);
+            Assert.Contains(firmwareFilePath, report);
+            Assert.Contains("Write 4321 bytes", report);
         }
     }
 }
