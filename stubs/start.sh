@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the dashboard on this machine with its stand-ins: a receiver stand-in (stubs/receiver.py) on
-# COM3 through socat, the modem-line library (stubs/ptymodem.c), the bossac stand-in on PATH and, with
+# COM3 through socat, the modem-line library (stubs/ptymodem.c), the bossac stand-in on PATH, the
+# web-address opener (stubs/open-url) under the addresses that the dashboard opens and, with
 # the argument QA, the web-site stand-in (stubs/website.py, user qa, password qa-password) that the
 # settings then point at. Run from the project's root; needs a display (xvfb-run -a bash stubs/start.sh).
 set -eu
@@ -16,5 +17,8 @@ if [ "${1:-}" = QA ]; then
   mkdir -p "$settings" && echo "WebSiteUrl=http://127.0.0.1:8087" >> "$settings/settings.txt"
 fi
 mkdir -p "$HOME/Desktop"
+# The addresses that Form1 opens, as Mono looks them up (stubs/open-url): one here, one on PATH
+mkdir -p http: && ln -sf "$root/stubs/open-url" "http:/www.radiovendor.example"
+urls=$(mktemp -d) && mkdir -p "$urls/http:/www.radiovendor.example" && ln -s "$root/stubs/open-url" "$urls/http:/www.radiovendor.example/WD1"
 sleep 1
-PATH="$root/stubs:$PATH" LD_PRELOAD="$root/stubs/ptymodem.so" MONO_IOMAP=all mono Gui.exe "$@"
+PATH="$root/stubs:$urls:$PATH" LD_PRELOAD="$root/stubs/ptymodem.so" MONO_IOMAP=all mono Gui.exe "$@"

@@ -83,7 +83,7 @@ namespace Gui
             this.MinimizeBox = false;
             this.Name = "MarkAsSoldForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Mark as sold";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -53,7 +53,7 @@ namespace Gui
             this.MinimizeBox = false;
             this.Name = "NoaaChannelFrequenciesForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "NOAA channel frequencies";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -75,7 +75,7 @@ namespace Gui
             this.MinimizeBox = false;
             this.Name = "ReceiverNameForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Change receiver name";
             this.VisibleChanged += new System.EventHandler(this.ReceiverNameForm_VisibleChanged);
             this.ResumeLayout(false);

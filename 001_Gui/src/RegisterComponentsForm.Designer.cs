@@ -121,7 +121,7 @@ namespace Gui
             this.MinimizeBox = false;
             this.Name = "RegisterComponentsForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Register components";
             this.ResumeLayout(false);
             this.PerformLayout();

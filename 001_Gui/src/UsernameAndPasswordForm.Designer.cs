@@ -94,7 +94,7 @@ namespace Gui
             this.MinimizeBox = false;
             this.Name = "UsernameAndPasswordForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Web site credentials";
             this.ResumeLayout(false);
             this.PerformLayout();
