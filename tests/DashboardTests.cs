@@ -81,6 +81,27 @@ namespace Tests
         }
 
         [Fact]
+        public void IndicatorsReconnectAfterTheReceiverStopsAnswering()
+        {
+            using (var standIns = new ReceiverStandIns("COM3"))
+            {
+                Run(NewForm1,
+                    ConnectTo(0),
+                    () =>
+                    {
+                        if (Control<Label>("rdsPsValueLabel").Text != "FM 101.5") return false;
+                        standIns.Dispose();
+                        Control<Label>("rdsPsValueLabel").Text = "";
+                        standIns.Start("COM3", "python3 " + Path.Combine(ReceiverStandIns.StubsFolder, "receiver.py"));
+                        return true;
+                    },
+                    () => Control<Label>("rdsPsValueLabel").Text == "FM 101.5");
+            }
+
+            Assert.NotEqual("0", Control<Label>("reconnectCountLabel").Text);
+        }
+
+        [Fact]
         public void ReceiverThatNeedsANewerDashboardLeavesTheFormDisabled()
         {
             string message = null;

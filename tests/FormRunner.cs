@@ -12,7 +12,7 @@ namespace Tests
     /// Runs a form's message loop on a thread of its own, as Program.Main does, and steps through it
     /// from a timer: each step is tried on every tick until it returns true. A step must not block, so
     /// whatever opens a modal dialog is started with Click. At the end every open form is closed.
-    /// Mono's Windows Forms keeps to the first thread that uses it, so every run shares one thread.
+    /// Every run shares one thread, as the forms of one program do.
     /// </summary>
     public static class FormRunner
     {

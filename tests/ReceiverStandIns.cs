@@ -52,6 +52,8 @@ namespace Tests
                 process.WaitForExit();
             }
             _portNames.ForEach(File.Delete);
+            _processes.Clear();
+            _portNames.Clear();
         }
 
         private static string FindStubsFolder()
