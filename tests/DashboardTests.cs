@@ -91,14 +91,14 @@ namespace Tests
                     {
                         if (Control<Label>("rdsPsValueLabel").Text != "FM 101.5") return false;
                         standIns.Dispose();
-                        Control<Label>("rdsPsValueLabel").Text = "";
                         standIns.Start("COM3", "python3 " + Path.Combine(ReceiverStandIns.StubsFolder, "receiver.py"));
                         return true;
                     },
-                    () => Control<Label>("rdsPsValueLabel").Text == "FM 101.5");
+                    // The count shows with the first reading after a reconnect
+                    () => Control<Label>("reconnectCountLabel").Text != "0");
             }
 
-            Assert.NotEqual("0", Control<Label>("reconnectCountLabel").Text);
+            Assert.Equal("FM 101.5", Control<Label>("rdsPsValueLabel").Text);
         }
 
         [Fact]
