@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Gui;
 using SerialClient;
@@ -30,6 +32,21 @@ namespace Tests
         private T Control<T>(string fieldName)
         {
             return Field<T>(_form, fieldName);
+        }
+
+        /// <summary>
+        /// Puts a WatchedClient around the dashboard's own client, once the connect dialog is open.
+        /// </summary>
+        private Func<bool> WatchClient(WatchedClient watchedClient)
+        {
+            return () =>
+            {
+                if (OpenForm<ConnectForm>() == null) return false;
+                var field = typeof(Form1).GetField("_serialClient", BindingFlags.Instance | BindingFlags.NonPublic);
+                watchedClient.Client = (IClient)field.GetValue(_form);
+                field.SetValue(_form, watchedClient);
+                return true;
+            };
         }
 
         private static Func<bool> ConnectTo(int deviceIndex)
@@ -119,9 +136,50 @@ namespace Tests
         }
 
         [Fact]
+        public void ReceiverThatDoesNotGiveItsSerialNumbersLeavesConnectAvailable()
+        {
+            string message = null;
+            var watchedClient = new WatchedClient { FailSerialNumbers = true };
+            using (new ReceiverStandIns("COM3"))
+            {
+                Run(NewForm1,
+                    WatchClient(watchedClient),
+                    ConnectTo(0),
+                    () => (message = TakeMessageBox()) != null);
+            }
+
+            Assert.Equal("No serial numbers", message);
+            Assert.True(Control<ToolStripMenuItem>("deviceConnectToolStripMenuItem").Enabled);
+        }
+
+        [Fact]
+        public void SaveWaitsUntilTheIndicatorsStopReadingFromTheReceiver()
+        {
+            string saved = null;
+            var watchedClient = new WatchedClient();
+            using (new ReceiverStandIns("COM3"))
+            {
+                Run(NewForm1,
+                    WatchClient(watchedClient),
+                    ConnectTo(0),
+                    () =>
+                    {
+                        if (!watchedClient.ReadingIndicators) return false;
+                        Click(_form, "saveChangesButton");
+                        return true;
+                    },
+                    () => (saved = TakeMessageBox()) != null);
+            }
+
+            Assert.Equal("Successfully saved changes to device", saved);
+            Assert.False(watchedClient.CalledWhileReadingIndicators);
+        }
+
+        [Fact]
         public void SaveSendsTheFormAndBothDialogsToTheReceiverAfterCheckingTheInput()
         {
             string refusal = null;
+            string savedWithThreeDecimals = null;
             string saved = null;
             using (new ReceiverStandIns("COM3"))
             {
@@ -157,6 +215,13 @@ namespace Tests
                     () => (refusal = TakeMessageBox()) != null,
                     () =>
                     {
+                        Control<TextBox>("frequencyTextBox").Text = "101.555";
+                        Click(_form, "saveChangesButton");
+                        return true;
+                    },
+                    () => (savedWithThreeDecimals = TakeMessageBox()) != null,
+                    () =>
+                    {
                         Control<RadioButton>("radioModeAM").Checked = true;
                         Control<TextBox>("frequencyTextBox").Text = "1000";
                         Control<RadioButton>("monoCheckbox").Checked = true;
@@ -167,6 +232,7 @@ namespace Tests
                     () => Control<Label>("snrAlarmStatePassFailLabel").Text == "FAIL");
 
                 Assert.Equal("FM frequency must be between 64.00 and 108.00 MHz", refusal);
+                Assert.Equal("Successfully saved changes to device", savedWithThreeDecimals);
                 Assert.Equal("Successfully saved changes to device", saved);
                 Assert.Equal("Studio B", Control<Label>("receiverNameLabel").Text);
                 using (var client = new Client((message, className, methodName) => { }))
@@ -216,5 +282,55 @@ namespace Tests
             Assert.Contains("[Client] [GetConnectedWatchDogDevicesInfo()] Start", File.ReadAllText(logFilePath));
             Assert.False(nextStart.GetDiagnosticLogFileEnabled());
         }
+    }
+
+    /// <summary>
+    /// The dashboard's client, with live indicator reads that take half a second, as a slow receiver
+    /// answers; it notes a call that comes while such a read is under way, and can fail to read the
+    /// serial numbers.
+    /// </summary>
+    public class WatchedClient : IClient
+    {
+        private int _indicatorReads;
+
+        public IClient Client;
+        public bool FailSerialNumbers;
+        public volatile bool CalledWhileReadingIndicators;
+
+        public bool ReadingIndicators => _indicatorReads > 0;
+
+        private IClient Watched()
+        {
+            CalledWhileReadingIndicators |= ReadingIndicators;
+            return Client;
+        }
+
+        public RealtimeIndicators GetRealtimeIndicators()
+        {
+            var others = Interlocked.Increment(ref _indicatorReads) - 1;
+            CalledWhileReadingIndicators |= others > 0;
+            try
+            {
+                Thread.Sleep(500);
+                return Client.GetRealtimeIndicators();
+            }
+            finally
+            {
+                Interlocked.Decrement(ref _indicatorReads);
+            }
+        }
+
+        public Dictionary<string, string> GetSerialNumbers()
+        {
+            return FailSerialNumbers ? throw new InvalidOperationException("No serial numbers") : Watched().GetSerialNumbers();
+        }
+
+        public List<Dictionary<string, object>> GetConnectedWatchDogDevicesInfo(bool sendPing = true) => Watched().GetConnectedWatchDogDevicesInfo(sendPing);
+        public bool TryConnect(string portName, int baudRate, bool sendPing) => Watched().TryConnect(portName, baudRate, sendPing);
+        public DeviceConfiguration GetDeviceConfiguration() => Watched().GetDeviceConfiguration();
+        public void SendChanges(DeviceConfiguration deviceConfiguration) => Watched().SendChanges(deviceConfiguration);
+        public void PerformFactoryReset() => Watched().PerformFactoryReset();
+        public string GetCurrentSerialPortName() => Client.GetCurrentSerialPortName();
+        public void UploadFirmware(string firmwareBinFilePath, string portName) => Watched().UploadFirmware(firmwareBinFilePath, portName);
     }
 }

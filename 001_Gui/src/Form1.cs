@@ -36,6 +36,8 @@ namespace Gui
 
         private int _reconnectCount = 0;
 
+        private readonly ManualResetEvent _realtimeIndicatorsThreadStopped = new ManualResetEvent(true);
+
         // APPLICATION OBJECTS ***************************************************
         private IClient _serialClient;
         private BackgroundWorker _realtimeIndicatorsThread;
@@ -106,11 +108,7 @@ namespace Gui
                 }
 
                 logEntry = "[" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + "] " + logEntry + "\r\n";
-                byte[] bytesToWrite = new byte[logEntry.Length];
-                for (int idx = 0; idx < logEntry.Length; idx++)
-                {
-                    bytesToWrite[idx] = (byte)logEntry[idx];
-                }
+                byte[] bytesToWrite = System.Text.Encoding.UTF8.GetBytes(logEntry);
 
                 try
                 {
@@ -148,7 +146,7 @@ namespace Gui
             {
                 // UI menu configuration stuff
                 Mode = radioModeFM.Checked == true ? "FM" : (radioModeAM.Checked == true ? "AM" : "WX"),
-                Frequency = radioModeFM.Checked == true ? Int32.Parse((float.Parse(frequencyTextBox.Text) * 100).ToString()) : Int32.Parse(frequencyTextBox.Text),
+                Frequency = radioModeFM.Checked == true ? (int)Math.Round(float.Parse(frequencyTextBox.Text) * 100) : (int)Math.Round(float.Parse(frequencyTextBox.Text)),
                 SpeakerVolume = Int32.Parse(speakerVolumeTextBox.Text),
                 HeadphoneVolume = Int32.Parse(headphoneVolumeTextBox.Text),
 
@@ -259,6 +257,8 @@ namespace Gui
                 catch(Exception ex)
                 {
                     WriteToDiagnosticsLogFile("Problem getting serial numbers [" + ex.Message + "]", "Form1", MethodBase.GetCurrentMethod().Name);
+                    HideConnectForm();
+                    deviceConnectToolStripMenuItem.Enabled = true;
                     MessageBox.Show(ex.Message, "Problem connecting");
                     return;
                 }
@@ -413,11 +413,13 @@ namespace Gui
                 _realtimeIndicatorsThread = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                 _realtimeIndicatorsThread.DoWork += RealtimeIndicatorsThreadOnDoWork;
                 _realtimeIndicatorsThread.ProgressChanged += RealtimeIndicatorsThreadOnProgressChanged;
+                _realtimeIndicatorsThreadStopped.Reset();
                 _realtimeIndicatorsThread.RunWorkerAsync();
             }
             else
             {
                 _realtimeIndicatorsThread?.CancelAsync();
+                _realtimeIndicatorsThreadStopped.WaitOne();
             }
         }
 
@@ -460,6 +462,8 @@ namespace Gui
 
                 Thread.Sleep(REALTIME_INDICATORS_REFRESH_INTERVAL_MILLISECONDS);
             }
+
+            _realtimeIndicatorsThreadStopped.Set();
         }
 
         private void RealtimeIndicatorsThreadOnProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -936,6 +940,7 @@ namespace Gui
         {
             _noaaChannelFrequenciesForm = new NoaaChannelFrequenciesForm();
             _noaaChannelFrequenciesForm.ShowDialog();
+            _noaaChannelFrequenciesForm.Dispose();
         }
     }
 }

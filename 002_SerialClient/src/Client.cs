@@ -60,7 +60,7 @@ namespace SerialClient
                             _WriteToDiagnosticsLogFile($"Got serial port candidate [{tempPortName}]", "Client", "GetConnectedWatchDogDevicesInfo");
 
                             // Extract the COM port name from the caption field
-                            var tempSerialPortName = tempPortName.Split('(')[1].Split(')')[0];
+                            var tempSerialPortName = tempPortName.Substring(tempPortName.IndexOf(" (COM") + 2).Split(')')[0];
 
                             // Make sure the extracted COM port name is in expected format
                             if (!tempSerialPortName.StartsWith("COM"))
