@@ -2,7 +2,7 @@
 """Stand-in for the radio receiver on its serial line.
 
 Reads command lines on standard input and writes its replies on standard output, as
-../shared/device-protocol.md and 002_SerialClient/src/Client.cs speak them; socat joins it to a
+../shared/device-protocol.md and SerialClient/src/Client.cs speak them; socat joins it to a
 pseudo-terminal (socat pty,link=COM3,raw,echo=0 EXEC:"python3 stubs/receiver.py"). It echoes every
 command line, keeps its settings while it runs, starts from and returns to its factory settings, and
 computes each RT reply from the tuned mode and frequency and the monitors' thresholds.

@@ -7,8 +7,8 @@
 set -eu
 root=$PWD
 gcc -shared -fPIC -o stubs/ptymodem.so stubs/ptymodem.c -ldl
-dotnet build 001_Gui/Gui.csproj -v q -nologo
-cd 001_Gui/bin/Debug/net48
+dotnet build Gui/Gui.csproj -v q -nologo
+cd Gui/bin/Debug/net48
 socat pty,link=COM3,raw,echo=0 EXEC:"python3 $root/stubs/receiver.py" &
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 if [ "${1:-}" = QA ]; then
