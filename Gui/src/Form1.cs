@@ -603,7 +603,7 @@ namespace Gui
 
                 using (SolidBrush foregroundMeterBrush = new SolidBrush(foregroundColor))
                 {
-                    float metricToWidthRatio = (float)currentValue / (float)maxValue;
+                    float metricToWidthRatio = (float)currentValue / maxValue;
                     if (metricToWidthRatio > 1.0)
                     {
                         metricToWidthRatio = 1.0f;
@@ -719,7 +719,7 @@ namespace Gui
             EnableRealtimeIndicatorsThread(false);
             Thread.Sleep(100);
 
-            foreach (Dictionary<string, object> devInfo in (List<Dictionary<string, object>>)_serialClient.GetConnectedWatchDogDevicesInfo(false))
+            foreach (Dictionary<string, object> devInfo in _serialClient.GetConnectedWatchDogDevicesInfo(false))
             {
                 _serialClient.UploadFirmware(dialog.FileName, (string)devInfo["serialPortName"]);
             }
